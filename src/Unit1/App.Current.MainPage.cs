@@ -144,7 +144,7 @@ namespace Unit1
             toolStripMenuItem5.ForeColor = Color.FromArgb(255, 255, 255);
             toolStripMenuItem6.ForeColor = Color.FromArgb(255, 255, 255);
             toolStripMenuItem7.ForeColor = Color.FromArgb(255, 255, 255);
-            // Each theme shows a different About item. In dark, item 3 opens Form2; in light, item
+            // Each theme shows a different About item. In dark, item 3 opens Form5; in light, item
             // 8 opens Form3. Only one of them is visible at any time.
             toolStripMenuItem8.Visible = false;
             toolStripMenuItem3.Visible = true;
@@ -261,7 +261,7 @@ namespace Unit1
         internal void toolStripMenuItem3_Click(object sender, EventArgs e)
         {
             // Each click opens a new non-modal window, so several can be open at once.
-            Unit2.Form2 form = new Unit2.Form2();
+            Unit5.Form5 form = new Unit5.Form5();
 
             form.Show();
         }
