@@ -145,29 +145,27 @@ public class Form1Tests
         Assert.Equal("", form.EncoderText.Text);
     }
 
+    static void AssertTheme(Form1 form, Color text, Color back, Color box, bool light)
+    {
+        var items = new[] { form.toolStripMenuItem1, form.toolStripMenuItem2, form.toolStripMenuItem3, form.toolStripMenuItem4, form.toolStripMenuItem9, form.toolStripMenuItem10, form.toolStripMenuItem11, form.toolStripMenuItem12, form.toolStripMenuItem13, form.toolStripMenuItem14, form.toolStripMenuItem16, form.toolStripMenuItem5 };
+        Assert.True(items.All(i => i.ForeColor == text));
+        Assert.Equal(back, form.menuStrip1.BackColor);
+        Assert.Equal(back, form.Block3.BackColor);
+        Assert.Equal(box, form.EncoderText.BackColor);
+        Assert.Equal(light, form.WhiteBlock.Visible);
+        Assert.Equal(light, form.toolStripMenuItem8.Available);
+        Assert.Equal(!light, form.toolStripMenuItem3.Available);
+    }
+
     [Fact]
     public void EachThemeColoursTheControlsAndShowsItsOwnAboutItem()
     {
         using var form = Open();
-        var items = new[] { form.toolStripMenuItem1, form.toolStripMenuItem2, form.toolStripMenuItem3, form.toolStripMenuItem4, form.toolStripMenuItem9, form.toolStripMenuItem10, form.toolStripMenuItem11, form.toolStripMenuItem12, form.toolStripMenuItem13, form.toolStripMenuItem14, form.toolStripMenuItem16, form.toolStripMenuItem5 };
-
         form.toolStripMenuItem11.PerformClick();
-        Assert.True(items.All(i => i.ForeColor == Color.FromArgb(0, 0, 0)));
-        Assert.Equal(Color.FromArgb(100, 149, 237), form.menuStrip1.BackColor);
-        Assert.Equal(Color.FromArgb(100, 149, 237), form.Block3.BackColor);
-        Assert.Equal(Color.FromArgb(211, 211, 211), form.EncoderText.BackColor);
-        Assert.True(form.WhiteBlock.Visible);
-        Assert.True(form.toolStripMenuItem8.Available);
-        Assert.False(form.toolStripMenuItem3.Available);
+        AssertTheme(form, Color.FromArgb(0, 0, 0), Color.FromArgb(100, 149, 237), Color.FromArgb(211, 211, 211), light: true);
 
         form.toolStripMenuItem10.PerformClick();
-        Assert.True(items.All(i => i.ForeColor == Color.FromArgb(255, 255, 255)));
-        Assert.Equal(Color.FromArgb(105, 105, 105), form.menuStrip1.BackColor);
-        Assert.Equal(Color.FromArgb(105, 105, 105), form.Block3.BackColor);
-        Assert.Equal(Color.FromArgb(105, 105, 105), form.EncoderText.BackColor);
-        Assert.False(form.WhiteBlock.Visible);
-        Assert.False(form.toolStripMenuItem8.Available);
-        Assert.True(form.toolStripMenuItem3.Available);
+        AssertTheme(form, Color.FromArgb(255, 255, 255), Color.FromArgb(105, 105, 105), Color.FromArgb(105, 105, 105), light: false);
     }
 
     static string[] Texts(Form1 form) =>
