@@ -312,9 +312,15 @@ namespace Unit1
                 return;
 
             // LoadFile with only a path replaces the whole content and expects RTF. A file in any
-            // other format makes it throw ArgumentException, and that exception is not caught in
-            // this handler.
-            EncoderText.LoadFile(openFileDialog1.FileName);
+            // other format makes it throw ArgumentException, so such a file is loaded as plain text.
+            try
+            {
+                EncoderText.LoadFile(openFileDialog1.FileName);
+            }
+            catch (ArgumentException)
+            {
+                EncoderText.LoadFile(openFileDialog1.FileName, RichTextBoxStreamType.PlainText);
+            }
         }
 
         //Очистить поле 1
