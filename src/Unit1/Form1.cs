@@ -56,11 +56,11 @@ namespace Unit1
         public Form1()
         {
             // This runs before InitializeComponent, so every control field is still null here.
-            bc();
+            PreInitialize();
             InitializeComponent();
         }
 
-        public void bc ()
+        public void PreInitialize()
         {}
 
         //Зашифровать текст
