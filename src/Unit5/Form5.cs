@@ -10,16 +10,15 @@ public class Form5 : System.Windows.Forms.Form
 
     internal void InitializeComponent()
     {
-        var _this = this;
         var resources = new System.ComponentModel.ComponentResourceManager(typeof(Form5));
         this.ProgName = new System.Windows.Forms.Label();
         this.Author = new System.Windows.Forms.Label();
         this.GNU = new System.Windows.Forms.Label();
-        _this.SuspendLayout();
+        this.SuspendLayout();
         // 
         // ProgName
         // 
-        this.ProgName.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(204));
+        this.ProgName.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
         this.ProgName.ForeColor = System.Drawing.Color.White;
         this.ProgName.Location = new System.Drawing.Point(12, 9);
         this.ProgName.Name = "ProgName";
@@ -30,7 +29,7 @@ public class Form5 : System.Windows.Forms.Form
         // 
         // Author
         // 
-        this.Author.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(204));
+        this.Author.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
         this.Author.ForeColor = System.Drawing.Color.White;
         this.Author.Location = new System.Drawing.Point(0, 35);
         this.Author.Name = "Author";
@@ -41,7 +40,7 @@ public class Form5 : System.Windows.Forms.Form
         // 
         // GNU
         // 
-        this.GNU.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, System.Convert.ToByte(204));
+        this.GNU.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
         this.GNU.ForeColor = System.Drawing.Color.White;
         this.GNU.Location = new System.Drawing.Point(12, 75);
         this.GNU.Name = "GNU";
@@ -52,29 +51,28 @@ public class Form5 : System.Windows.Forms.Form
         // 
         // Form5
         // 
-        _this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+        this.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
         this.BackColor = System.Drawing.SystemColors.ControlDarkDark;
-        _this.ClientSize = new System.Drawing.Size(242, 114);
-        _this.Controls.Add(this.GNU);
-        _this.Controls.Add(this.Author);
-        _this.Controls.Add(this.ProgName);
+        this.ClientSize = new System.Drawing.Size(242, 114);
+        this.Controls.Add(this.GNU);
+        this.Controls.Add(this.Author);
+        this.Controls.Add(this.ProgName);
         
-        _this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-        _this.MaximizeBox = false;
-        _this.MinimizeBox = false;
-        _this.Name = "Form5";
-        _this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+        this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+        this.MaximizeBox = false;
+        this.MinimizeBox = false;
+        this.Name = "Form5";
+        this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
         this.Text = "About the program";
         
-        _this.ResumeLayout(false);
+        this.ResumeLayout(false);
     }
 
     public Form5()
     {
-        var _this = this;
         // PreInitialize runs before InitializeComponent, so it must not touch ProgName, Author or
         // GNU, which are still null.
-        _this.PreInitialize();
-        _this.InitializeComponent();
+        this.PreInitialize();
+        this.InitializeComponent();
     }
 }
